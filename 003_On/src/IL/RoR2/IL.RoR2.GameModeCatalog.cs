@@ -113,7 +113,7 @@ namespace IL.RoR2
         }
 
         /// <summary>
-        /// Targets the static initialiser through Type.TypeConstructor instead of GetMethod. The
+        /// Targets the static initialiser through Type.TypeInitializer instead of GetMethod. The
         /// runtime runs a static constructor at most once, so a manipulator attached after
         /// RoR2.GameModeCatalog has been initialised has no effect on that run.
         /// </summary>
@@ -121,11 +121,11 @@ namespace IL.RoR2
         {
             add
             {
-                HookEndpointManager.Modify<global::On.RoR2.GameModeCatalog.hook_cctor>(typeof(global::RoR2.GameModeCatalog).TypeConstructor, value);
+                HookEndpointManager.Modify<global::On.RoR2.GameModeCatalog.hook_cctor>(typeof(global::RoR2.GameModeCatalog).TypeInitializer, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.RoR2.GameModeCatalog.hook_cctor>(typeof(global::RoR2.GameModeCatalog).TypeConstructor, value);
+                HookEndpointManager.Unmodify<global::On.RoR2.GameModeCatalog.hook_cctor>(typeof(global::RoR2.GameModeCatalog).TypeInitializer, value);
             }
         }
 

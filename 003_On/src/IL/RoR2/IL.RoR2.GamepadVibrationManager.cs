@@ -62,7 +62,7 @@ namespace IL.RoR2
         }
 
         /// <summary>
-        /// The manipulator is attached to the static initialiser found through TypeConstructor.
+        /// The manipulator is attached to the static initialiser found through TypeInitializer.
         /// Because that initialiser runs at most once, attaching after the type has been
         /// initialised leaves that run unchanged.
         /// </summary>
@@ -70,11 +70,11 @@ namespace IL.RoR2
         {
             add
             {
-                HookEndpointManager.Modify<global::On.RoR2.GamepadVibrationManager.hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeConstructor, value);
+                HookEndpointManager.Modify<global::On.RoR2.GamepadVibrationManager.hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeInitializer, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.RoR2.GamepadVibrationManager.hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeConstructor, value);
+                HookEndpointManager.Unmodify<global::On.RoR2.GamepadVibrationManager.hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeInitializer, value);
             }
         }
 

@@ -31,8 +31,8 @@ namespace IL.RoR2
         {
             // Only the overload taking exactly one GameObject matches, so a different Apply
             // overload would not be rewritten.
-            add => HookEndpointManager.Modify<On.RoR2.SkinDef.hook_Apply>(typeof(global::RoR2.SkinDef).GetMethod("Apply", AnyInstance, null, new[] { typeof(UnityEngine.GameObject) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.SkinDef.hook_Apply>(typeof(global::RoR2.SkinDef).GetMethod("Apply", AnyInstance, null, new[] { typeof(UnityEngine.GameObject) }, null), value);
+            add => HookEndpointManager.Modify<On.RoR2.SkinDef.hook_Apply>(typeof(global::RoR2.SkinDef).GetMethod("Apply", AnyInstance, null, new[] { typeof(global::UnityEngine.GameObject) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.SkinDef.hook_Apply>(typeof(global::RoR2.SkinDef).GetMethod("Apply", AnyInstance, null, new[] { typeof(global::UnityEngine.GameObject) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Awake
@@ -64,10 +64,10 @@ namespace IL.RoR2
         {
             public static event MonoMod.Cil.ILContext.Manipulator Apply
             {
-                add => HookEndpointManager.Modify<On.RoR2.SkinDef.RuntimeSkin.hook_Apply>(typeof(global::RoR2.SkinDef.RuntimeSkin).GetMethod("Apply", AnyInstance, null, new[] { typeof(UnityEngine.GameObject) }, null), value);
+                add => HookEndpointManager.Modify<On.RoR2.SkinDef.RuntimeSkin.hook_Apply>(typeof(global::RoR2.SkinDef.RuntimeSkin).GetMethod("Apply", AnyInstance, null, new[] { typeof(global::UnityEngine.GameObject) }, null), value);
                 // To detach a manipulator, pass the same delegate instance that was added, because
                 // removal matches the one stored at subscription.
-                remove => HookEndpointManager.Unmodify<On.RoR2.SkinDef.RuntimeSkin.hook_Apply>(typeof(global::RoR2.SkinDef.RuntimeSkin).GetMethod("Apply", AnyInstance, null, new[] { typeof(UnityEngine.GameObject) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.RoR2.SkinDef.RuntimeSkin.hook_Apply>(typeof(global::RoR2.SkinDef.RuntimeSkin).GetMethod("Apply", AnyInstance, null, new[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator ctor

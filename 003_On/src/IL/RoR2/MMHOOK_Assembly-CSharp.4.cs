@@ -18,7 +18,7 @@ namespace IL.RoR2{
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>
@@ -240,7 +240,7 @@ namespace On.RoR2{
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>
@@ -372,7 +372,7 @@ namespace IL.RoR2{
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>

@@ -91,11 +91,11 @@ namespace On.RoR2
         {
             add
             {
-                HookEndpointManager.Add<hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeConstructor, value);
+                HookEndpointManager.Add<hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeInitializer, value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeConstructor, value);
+                HookEndpointManager.Remove<hook_cctor>(typeof(global::RoR2.GamepadVibrationManager).TypeInitializer, value);
             }
         }
 

@@ -44,12 +44,12 @@ namespace IL.EntityStates.BeetleGuardMonster {
             // found. The array picks the overload whose single parameter takes a Transform, so an
             // overload with two parameters is never chosen. If nothing matches, GetMethod yields
             // null, and that null is what Modify receives.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("EnableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(UnityEngine.Transform)}, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("EnableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(global::UnityEngine.Transform)}, null), value);
             // The lookup is repeated here rather than cached, and it must stay identical to the
             // one in add so that Unmodify gets the same MethodBase the manipulator was registered
             // against. Pass the delegate instance that was added: a lambda written again at the -=
             // site compiles to a different method and is not equal to it.
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("EnableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(UnityEngine.Transform)}, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("EnableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(global::UnityEngine.Transform)}, null), value);
         }
         /// <summary>
         /// Allows to manipulate the implementation of EntityStates.BeetleGuardMonster.GroundSlam.DisableIndicator(UnityEngine.Transform)
@@ -59,10 +59,10 @@ namespace IL.EntityStates.BeetleGuardMonster {
             // This uses the same Transform-parameter lookup as the enable indicator event,
             // differing only in name. Changing the parameter array here changes which overload is
             // rewritten, so the remove line below has to be changed in step with it.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("DisableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(UnityEngine.Transform)}, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("DisableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(global::UnityEngine.Transform)}, null), value);
             // This mirrors the add lookup exactly; if the two ever diverge, -= would be aimed at a
             // different method than the one the manipulator was added to.
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("DisableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(UnityEngine.Transform)}, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.BeetleGuardMonster.GroundSlam).GetMethod("DisableIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] {   typeof(global::UnityEngine.Transform)}, null), value);
         }
         /// <summary>
         /// Allows to manipulate the implementation of EntityStates.BeetleGuardMonster.GroundSlam.OnEnter()

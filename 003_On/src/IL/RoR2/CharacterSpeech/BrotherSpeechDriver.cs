@@ -22,10 +22,10 @@ namespace IL.RoR2.CharacterSpeech
         {
             // Public and NonPublic are combined so the lookup also finds private members of the
             // target type.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Init", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Init", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] {  }, null), value);
             // Unmodify receives the same MethodBase lookup as Modify, so the callback passed here
             // is matched against the one registered for that method.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Init", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Init", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static), null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Awake is resolved as an instance method with no parameters, the same pattern that
@@ -33,13 +33,13 @@ namespace IL.RoR2.CharacterSpeech
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Awake
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Awake", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Awake", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Awake", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("Awake", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnDestroy
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnDestroy", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnDestroy", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnDestroy", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnDestroy", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// The single typeof(RoR2.CharacterBody) entry limits the match to an overload with exactly
@@ -47,8 +47,8 @@ namespace IL.RoR2.CharacterSpeech
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnCharacterBodyStartGlobal
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnCharacterBodyStartGlobal", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(RoR2.CharacterBody) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnCharacterBodyStartGlobal", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(RoR2.CharacterBody) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnCharacterBodyStartGlobal", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnCharacterBodyStartGlobal", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
         }
         /// <summary>
         /// Uses the same lookup as Awake, so only a parameterless instance overload of
@@ -56,16 +56,16 @@ namespace IL.RoR2.CharacterSpeech
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DoInitialSightResponse
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("DoInitialSightResponse", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("DoInitialSightResponse", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("DoInitialSightResponse", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("DoInitialSightResponse", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// Targets the overload whose only parameter is a RoR2.DamageReport.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnBodyKill
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnBodyKill", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(RoR2.DamageReport) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnBodyKill", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(RoR2.DamageReport) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnBodyKill", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::RoR2.DamageReport) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("OnBodyKill", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::RoR2.DamageReport) }, null), value);
         }
         /// <summary>
         /// The name string must match the target method's name character for character, because
@@ -76,8 +76,8 @@ namespace IL.RoR2.CharacterSpeech
         {
             // The array type in the filter must match the declared parameter type itself, not its
             // element type, for the lookup to succeed.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("SendReponseFromPool", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(RoR2.CharacterSpeech.CharacterSpeechController.SpeechInfo[]) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("SendReponseFromPool", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(RoR2.CharacterSpeech.CharacterSpeechController.SpeechInfo[]) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("SendReponseFromPool", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::RoR2.CharacterSpeech.CharacterSpeechController.SpeechInfo[]) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetMethod("SendReponseFromPool", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::RoR2.CharacterSpeech.CharacterSpeechController.SpeechInfo[]) }, null), value);
         }
         /// <summary>
         /// Constructors have no method name, so the ctor event uses GetConstructor instead of
@@ -86,10 +86,10 @@ namespace IL.RoR2.CharacterSpeech
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
             // Detaching repeats the constructor lookup rather than reusing a stored result,
             // matching how every other event here resolves its target.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(RoR2.CharacterSpeech.BrotherSpeechDriver).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.CharacterSpeech.BrotherSpeechDriver).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), value);
         }
     }
 }

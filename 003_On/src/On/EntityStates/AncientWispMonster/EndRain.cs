@@ -7,6 +7,8 @@
  * orig_ before that. In this file the delegates serve only as the type argument of those calls.
  * Neither class holds state, because HookEndpointManager keeps the registrations.
  */
+// Left out of the build: On.EntityStates.AncientWispMonster.EndRain stands whole, with its events, in MMHook_Assembly-CSharp.cs.
+#if DUPLICATE_HOOK_CLASSES
 namespace On.EntityStates.AncientWispMonster
 {
     using global::System;
@@ -92,6 +94,7 @@ namespace On.EntityStates.AncientWispMonster
     }
 
 }
+#endif
 namespace IL.EntityStates.AncientWispMonster
 {
     using global::System;

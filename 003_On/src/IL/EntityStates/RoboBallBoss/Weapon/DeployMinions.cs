@@ -41,13 +41,13 @@ public static class DeployMinions {
   public static event ILContext.Manipulator FindTargetClosest {
     add {
       HookEndpointManager.Modify<global::On.EntityStates.RoboBallBoss.Weapon.DeployMinions.hook_FindTargetClosest>((MethodBase)typeof(global::EntityStates.RoboBallBoss.Weapon.DeployMinions).GetMethod("FindTargetClosest", ((BindingFlags.Public | BindingFlags.NonPublic) | BindingFlags.Instance), null, new Type[2] {
-          typeof(UnityEngine.Vector3),
+          typeof(global::UnityEngine.Vector3),
           typeof(global::RoR2.TeamIndex)
       }, null), (System.Delegate)value);
     }
     remove {
       HookEndpointManager.Unmodify<global::On.EntityStates.RoboBallBoss.Weapon.DeployMinions.hook_FindTargetClosest>((MethodBase)typeof(global::EntityStates.RoboBallBoss.Weapon.DeployMinions).GetMethod("FindTargetClosest", ((BindingFlags.Public | BindingFlags.NonPublic) | BindingFlags.Instance), null, new Type[2] {
-          typeof(UnityEngine.Vector3),
+          typeof(global::UnityEngine.Vector3),
           typeof(global::RoR2.TeamIndex)
       }, null), (System.Delegate)value);
     }

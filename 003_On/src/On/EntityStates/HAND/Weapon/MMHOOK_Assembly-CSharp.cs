@@ -339,6 +339,8 @@ namespace IL.EntityStates.HAND.Weapon {
         }
     }
 }
+// Left out of the build: IL.EntityStates.HAND.Weapon.ChargeSlam stands whole in ChargeSlam.cs.
+#if DUPLICATE_HOOK_CLASSES
 namespace IL.EntityStates.HAND.Weapon {
     /// <summary>
     /// IL-edit events for ChargeSlam's OnEnter, FixedUpdate, GetMinimumInterruptPriority,
@@ -388,3 +390,4 @@ namespace IL.EntityStates.HAND.Weapon {
         }
     }
 }
+#endif

@@ -1,0 +1,48 @@
+/*
+ * Hook delegates for EntityStates.HermitCrab.FireMortar, as the IL events in
+ * IL/EntityStates/HermitCrab/MMHOOK_Assembly-CSharp.cs name them: each IL event hands its hook_
+ * delegate to HookEndpointManager.Modify as the type argument. The orig_ delegate copies
+ * the target's parameters as that event's lookup gives them, with the instance first for an
+ * instance method; a return type that no hook class gives is void.
+ */
+namespace On.EntityStates.HermitCrab
+{
+    public static class FireMortar
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Fire(global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Fire(orig_Fire orig, global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate(global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.HermitCrab.FireMortar self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+    }
+}

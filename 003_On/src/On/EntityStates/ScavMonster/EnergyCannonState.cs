@@ -1,0 +1,42 @@
+/*
+ * Hook delegates for EntityStates.ScavMonster.EnergyCannonState, as the IL events in
+ * IL/EntityStates/ScavMonster/EnergyCannonState.cs name them: each IL event hands its hook_
+ * delegate to HookEndpointManager.Modify as the type argument. The orig_ delegate copies
+ * the target's parameters as that event's lookup gives them, with the instance first for an
+ * instance method; a return type that no hook class gives is void.
+ */
+namespace On.EntityStates.ScavMonster
+{
+    public static class EnergyCannonState
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter();
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(orig_OnEnter orig);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate();
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(orig_FixedUpdate orig);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnExit();
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnExit(orig_OnExit orig);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetMinimumInterruptPriority();
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor();
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig);
+    }
+}
