@@ -1,5 +1,6 @@
-// Stand-in: namespaces of the game and its libraries that 003_On's files import without naming a
-// type from them. Each holds one internal marker so that the import compiles.
+// Stand-in: namespaces of the game and its libraries that 003_On's files import. Where the hooks
+// name types from one, it holds those types, empty; otherwise one internal marker so that the
+// import compiles.
 namespace Rewired { public enum AxisRange { Full, Positive, Negative } }
 namespace Rewired.UI.ControlMapper { internal class NamespaceMarker { } }
 namespace Unity { internal class NamespaceMarker { } }
