@@ -14,4 +14,3 @@ namespace RoR2.Orbs { internal class NamespaceMarker { } }
 namespace RoR2.Projectile { internal class NamespaceMarker { } }
 namespace RoR2.CharacterSpeech { public class BrotherSpeechDriver { } public class CharacterSpeechController { public struct SpeechInfo { } } }
 namespace UnityEngine.Events { internal class NamespaceMarker { } }
-namespace UnityEngine.Rendering { internal class NamespaceMarker { } }

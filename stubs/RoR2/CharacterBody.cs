@@ -1,4 +1,5 @@
-// Stand-in for the game's character body component, with the stats the plug-ins read and set.
+// Stand-in for the game's character body component: the stats the plug-ins read and set, its
+// master, and where its feet stand (its position, in this stand-in).
 using UnityEngine;
 
 namespace RoR2
@@ -7,5 +8,8 @@ namespace RoR2
     {
         public float baseRegen;
         public float levelRegen;
+        public CharacterMaster master;
+
+        public Vector3 footPosition => transform.position;
     }
 }

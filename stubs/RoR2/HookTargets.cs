@@ -372,7 +372,6 @@ namespace RoR2
         public class HitPoint { }
         public class Result { }
     }
-    public class BodyIndex { }
     public class CameraResolutionScaler
     {
         public class ResolutionScaleConVar { }
@@ -437,13 +436,8 @@ namespace RoR2
     }
     public class ItemIndex { }
     public class ItemTier { }
-    public class LayerIndex
-    {
-        public class CommonMasks { }
-    }
     public class LevelUpEffectManager { }
     public class Loadout { }
-    public class LocalUser { }
     public class MinionOwnership { }
     public class NoGravZone { }
     public class OverlapAttack
@@ -452,7 +446,6 @@ namespace RoR2
         public class OverlapInfo { }
     }
     public class PackedUnitVector3 { }
-    public class PickupIndex { }
     public class PickupTransmutationManager { }
     public class PitchYawPair { }
     public class ProcChainMask { }
@@ -489,10 +482,6 @@ namespace RoR2
     }
     public class Sha256Hash { }
     public class SkinCatalog { }
-    public class SkinDef
-    {
-        public class RuntimeSkin { }
-    }
     public class SkinIndex { }
     public class SpawnCard
     {

@@ -2,10 +2,8 @@
 // look their targets up by name at run time; members are written only where a job calls or hooks them.
 namespace UnityEngine
 {
-    public class Collider { }
     public class RenderTexture { }
     public class LogType { }
-    public class Ray { }
     public class RectTransform { }
 }
 
@@ -19,8 +17,6 @@ namespace UnityEngine.Networking
 {
     public class NetworkBehaviour { }
     public class NetworkMessage { }
-    public class NetworkReader { }
-    public class NetworkWriter { }
 }
 
 namespace UnityEngine.Rendering.PostProcessing

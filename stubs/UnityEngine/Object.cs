@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace UnityEngine
 {
@@ -32,6 +33,10 @@ namespace UnityEngine
             obj.destroyed = true;
         }
 
+        /// <summary>The components of type <typeparamref name="T"/> on every live, active game object.</summary>
+        public static T[] FindObjectsOfType<T>() where T : Object =>
+            GameObject.scene.Where(o => o && o.activeInHierarchy).SelectMany(o => o.components.OfType<T>()).ToArray();
+
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             GameObject clone = GameObject.Clone(original as GameObject ?? ((Component)(Object)original).gameObject, null);
@@ -41,12 +46,22 @@ namespace UnityEngine
         }
 
         /// <summary>Calls the engine message <paramref name="message"/> (Awake, Start, Update) the way Unity does, whatever its access.</summary>
-        internal void Send(string message) =>
-            GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(this, null);
+        internal void Send(string message)
+        {
+            try
+            {
+                GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(this, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
     }
 
     public class GameObject : Object
     {
+        internal static readonly List<GameObject> scene = new List<GameObject>();
         internal readonly List<Component> components = new List<Component>();
         private bool active = true;
 
@@ -57,10 +72,12 @@ namespace UnityEngine
             this.name = name;
             transform = new Transform { gameObject = this };
             components.Add(transform);
+            scene.Add(this);
         }
 
         public Transform transform { get; }
         public GameObject gameObject => this;
+        public int layer { get; set; }
         public bool activeSelf => active;
         public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -96,7 +113,7 @@ namespace UnityEngine
 
         internal static GameObject Clone(GameObject original, Transform parent)
         {
-            var clone = new GameObject(original.name + (parent == null ? "(Clone)" : "")) { active = original.active };
+            var clone = new GameObject(original.name + (parent == null ? "(Clone)" : "")) { active = original.active, layer = original.layer };
             clone.transform.position = original.transform.position;
             clone.transform.SetParent(parent);
             foreach (Component component in original.components.Where(c => c is not Transform))
