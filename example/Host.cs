@@ -1,7 +1,9 @@
 // The host's part, as the game and its plug-in loader do it: builds the game content the
 // plug-ins look up, loads every [BepInPlugin] class (one GameObject each, Awake then Start) and
 // runs Update once a frame on the enabled ones.
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Loader;
@@ -13,7 +15,7 @@ namespace Example
 {
     public class Host
     {
-        private static readonly string[] PluginAssemblies = { "MercRegenBuff" };
+        private static readonly string[] PluginAssemblies = { "AmongUsCommando", "MercRegenBuff" };
 
         public Host(string configFolder)
         {
@@ -22,6 +24,9 @@ namespace Example
 
         public List<BaseUnityPlugin> Plugins { get; } = new List<BaseUnityPlugin>();
         public CharacterBody MercBody { get; private set; }
+        public GameObject CommandoBody { get; private set; }
+        public Shader DeferredStandardShader { get; } = new Shader { name = "Lanrorex Games/Deferred/Standard" };
+        public Language Language { get; } = new Language("en", Path.Combine(AppContext.BaseDirectory, "Language", "en"));
 
         public void BuildContent()
         {
@@ -30,6 +35,27 @@ namespace Example
             MercBody.baseRegen = 1f;
             MercBody.levelRegen = 0.2f;
             Resources.Register("Prefabs/CharacterBodies/MercBody", merc);
+
+            // The Commando's model has seven renderers, as the skin expects.
+            CommandoBody = new GameObject("CommandoBody");
+            var model = new GameObject("mdlCommandoDualies");
+            model.transform.SetParent(CommandoBody.transform);
+            model.AddComponent<ModelSkinController>();
+            for (int i = 0; i < 7; i++)
+            {
+                var part = new GameObject("CommandoMesh" + i);
+                part.transform.SetParent(model.transform);
+                part.AddComponent<Renderer>();
+            }
+            CommandoBody.AddComponent<ModelLocator>().modelTransform = model.transform;
+            Resources.Register(DeferredStandardShader.name, DeferredStandardShader);
+        }
+
+        /// <summary>The game's catalogs and language load after the plug-ins start, as in the game.</summary>
+        public void LoadCatalogs()
+        {
+            BodyCatalog.SetBodyPrefabs(new[] { CommandoBody, MercBody.gameObject });
+            Language.LoadStrings();
         }
 
         public void LoadPlugins()

@@ -1,6 +1,7 @@
 // Runs the host with the plug-ins and prints what they changed.
 // Usage: dotnet run --project example -- <config folder>
 using System;
+using RoR2;
 
 namespace Example
 {
@@ -13,6 +14,19 @@ namespace Example
             Console.WriteLine($"Merc regen before: base {host.MercBody.baseRegen}, level {host.MercBody.levelRegen}");
             host.LoadPlugins();
             Console.WriteLine($"Merc regen after: base {host.MercBody.baseRegen}, level {host.MercBody.levelRegen}");
+
+            PrintCommandoSkins("Commando skins before the body catalog loads");
+            host.LoadCatalogs();
+            PrintCommandoSkins("Commando skins after");
+            Console.WriteLine($"NORDEVIK_SKIN_AMONGUSCOMMANDO_NAME: {host.Language.GetString("NORDEVIK_SKIN_AMONGUSCOMMANDO_NAME")}");
+
+            void PrintCommandoSkins(string title)
+            {
+                SkinDef[] skins = host.CommandoBody.GetComponent<ModelLocator>().modelTransform.gameObject.GetComponent<ModelSkinController>().skins;
+                Console.WriteLine($"{title}: {skins.Length}");
+                foreach (SkinDef skin in skins)
+                    Console.WriteLine($"  {skin.name}: {host.Language.GetString(skin.nameToken)}, material {skin.rendererInfos[0].defaultMaterial.name} with shader {skin.rendererInfos[0].defaultMaterial.shader.name}");
+            }
         }
     }
 }
