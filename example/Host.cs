@@ -15,17 +15,20 @@ namespace Example
 {
     public class Host
     {
-        private static readonly string[] PluginAssemblies = { "AmongUsCommando", "MercRegenBuff" };
+        private static readonly string[] PluginAssemblies = { "AmongUsCommando", "MercRegenBuff", "LunarCoinShareOnPickup" };
 
         public Host(string configFolder)
         {
-            Paths.ConfigPath = configFolder;
+            Paths.ConfigPath = ConfigFolder = configFolder;
         }
+
+        public string ConfigFolder { get; }
 
         public List<BaseUnityPlugin> Plugins { get; } = new List<BaseUnityPlugin>();
         public CharacterBody MercBody { get; private set; }
         public GameObject CommandoBody { get; private set; }
         public Shader DeferredStandardShader { get; } = new Shader { name = "Lanrorex Games/Deferred/Standard" };
+        public List<PlayerCharacterMasterController> Players { get; } = new List<PlayerCharacterMasterController>();
         public Language Language { get; } = new Language("en", Path.Combine(AppContext.BaseDirectory, "Language", "en"));
 
         public void BuildContent()
@@ -49,6 +52,29 @@ namespace Example
             }
             CommandoBody.AddComponent<ModelLocator>().modelTransform = model.transform;
             Resources.Register(DeferredStandardShader.name, DeferredStandardShader);
+
+            // Three players; the last has died and is out of lives.
+            PickupCatalog.SetEntries(new[] { "LunarCoin.Coin0", "ItemIndex.Hoof" });
+            for (int i = 0; i < 3; i++)
+            {
+                var master = new GameObject("PlayerMaster" + i).AddComponent<CharacterMaster>();
+                var player = master.gameObject.AddComponent<PlayerCharacterMasterController>();
+                player.master = master;
+                player.networkUser = master.gameObject.AddComponent<NetworkUser>();
+                master.playerCharacterMasterController = player;
+                master.bodyInstanceObject = new GameObject("PlayerBody" + i);
+                master.bodyInstanceObject.AddComponent<CharacterBody>().master = master;
+                master.bodyInstanceObject.AddComponent<Interactor>();
+                Players.Add(player);
+            }
+            UnityEngine.Object.Destroy(Players[2].master.bodyInstanceObject);
+        }
+
+        public GenericPickupController DropPickup(string pickupName)
+        {
+            var pickup = new GameObject(pickupName).AddComponent<GenericPickupController>();
+            pickup.pickupIndex = PickupCatalog.FindPickupIndex(pickupName);
+            return pickup;
         }
 
         /// <summary>The game's catalogs and language load after the plug-ins start, as in the game.</summary>

@@ -1,6 +1,7 @@
 // Runs the host with the plug-ins and prints what they changed.
 // Usage: dotnet run --project example -- <config folder>
 using System;
+using System.Linq;
 using RoR2;
 
 namespace Example
@@ -19,6 +20,13 @@ namespace Example
             host.LoadCatalogs();
             PrintCommandoSkins("Commando skins after");
             Console.WriteLine($"NORDEVIK_SKIN_AMONGUSCOMMANDO_NAME: {host.Language.GetString("NORDEVIK_SKIN_AMONGUSCOMMANDO_NAME")}");
+
+            foreach (string pickupName in new[] { "LunarCoin.Coin0", "ItemIndex.Hoof" })
+            {
+                GenericPickupController pickup = host.DropPickup(pickupName);
+                pickup.OnInteractionBegin(host.Players[0].master.bodyInstanceObject.GetComponent<Interactor>());
+                Console.WriteLine($"Player 0 picks up {pickupName}: lunar coins {string.Join(", ", host.Players.Select(p => p.networkUser.lunarCoins))} (player 2 is dead), pickup {(pickup ? "left" : "removed")}");
+            }
 
             void PrintCommandoSkins(string title)
             {
