@@ -9,13 +9,15 @@ using System.Reflection;
 using System.Runtime.Loader;
 using BepInEx;
 using RoR2;
+using RoR2.UI;
 using UnityEngine;
+using UnityEngine.Networking;
 
 namespace Example
 {
     public class Host
     {
-        private static readonly string[] PluginAssemblies = { "AmongUsCommando", "MercRegenBuff", "LunarCoinShareOnPickup" };
+        private static readonly string[] PluginAssemblies = { "AmongUsCommando", "MercRegenBuff", "LunarCoinShareOnPickup", "TeleporterShowRedux" };
 
         public Host(string configFolder)
         {
@@ -29,6 +31,8 @@ namespace Example
         public GameObject CommandoBody { get; private set; }
         public Shader DeferredStandardShader { get; } = new Shader { name = "Lanrorex Games/Deferred/Standard" };
         public List<PlayerCharacterMasterController> Players { get; } = new List<PlayerCharacterMasterController>();
+        public PingerController Pinger { get; private set; }
+        public TeleporterInteraction Teleporter { get; private set; }
         public Language Language { get; } = new Language("en", Path.Combine(AppContext.BaseDirectory, "Language", "en"));
 
         public void BuildContent()
@@ -68,6 +72,35 @@ namespace Example
                 Players.Add(player);
             }
             UnityEngine.Object.Destroy(Players[2].master.bodyInstanceObject);
+
+            // Player 0 plays on this machine and pings.
+            LocalUserManager.AddUser(new LocalUser { cachedBody = Players[0].master.bodyInstanceObject.GetComponent<CharacterBody>() });
+            Pinger = Players[0].gameObject.AddComponent<PingerController>();
+
+            var indicator = new GameObject("TeleporterChargingPositionIndicator");
+            indicator.AddComponent<PositionIndicator>();
+            indicator.AddComponent<ChargeIndicatorController>();
+            Resources.Register("Prefabs/PositionIndicators/TeleporterChargingPositionIndicator", indicator);
+        }
+
+        /// <summary>Places the stage's teleporter, which wakes as it is placed.</summary>
+        public TeleporterInteraction SpawnTeleporter(Vector3 position)
+        {
+            var teleporter = new GameObject("Teleporter1") { layer = LayerIndex.world.intVal };
+            teleporter.transform.position = position;
+            teleporter.AddComponent<NetworkIdentity>();
+            teleporter.AddComponent<SphereCollider>().radius = 5f;
+            return Teleporter = teleporter.AddComponent<TeleporterInteraction>();
+        }
+
+        public PositionIndicator FindTeleporterIndicator() =>
+            UnityEngine.Object.FindObjectsOfType<PositionIndicator>(true).FirstOrDefault(indicator => indicator.targetTransform == Teleporter.transform);
+
+        /// <summary>Player 0 aims at the teleporter and pings.</summary>
+        public void PingTeleporter()
+        {
+            GameObject body = Players[0].master.bodyInstanceObject;
+            Pinger.AttemptPing(new Ray(body.transform.position, Teleporter.transform.position - body.transform.position), body);
         }
 
         public GenericPickupController DropPickup(string pickupName)

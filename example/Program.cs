@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using RoR2;
+using UnityEngine;
 
 namespace Example
 {
@@ -26,6 +27,24 @@ namespace Example
                 GenericPickupController pickup = host.DropPickup(pickupName);
                 pickup.OnInteractionBegin(host.Players[0].master.bodyInstanceObject.GetComponent<Interactor>());
                 Console.WriteLine($"Player 0 picks up {pickupName}: lunar coins {string.Join(", ", host.Players.Select(p => p.networkUser.lunarCoins))} (player 2 is dead), pickup {(pickup ? "left" : "removed")}");
+            }
+
+            host.SpawnTeleporter(new Vector3(100f, 0f, 0f));
+            PrintIndicator("Teleporter wakes");
+            host.Frame();
+            PrintIndicator("Player 0 stands 100 away");
+            host.Players[0].master.bodyInstanceObject.transform.position = new Vector3(60f, 0f, 0f);
+            host.Frame();
+            PrintIndicator("Player 0 walks to 40 away");
+            host.PingTeleporter();
+            PrintIndicator($"Player 0 pings {(host.Pinger.pingTarget ? host.Pinger.pingTarget.name : "nothing")}");
+            host.Teleporter.OnInteractionBegin(host.Players[0].master.bodyInstanceObject.GetComponent<Interactor>());
+            PrintIndicator($"Player 0 starts the teleporter (charging: {host.Teleporter.isCharging})");
+
+            void PrintIndicator(string step)
+            {
+                PositionIndicator indicator = host.FindTeleporterIndicator();
+                Console.WriteLine($"{step}: teleporter indicator {(indicator ? indicator.gameObject.activeSelf ? "shown" : "hidden" : "removed")}");
             }
 
             void PrintCommandoSkins(string title)

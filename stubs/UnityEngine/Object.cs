@@ -33,9 +33,9 @@ namespace UnityEngine
             obj.destroyed = true;
         }
 
-        /// <summary>The components of type <typeparamref name="T"/> on every live, active game object.</summary>
-        public static T[] FindObjectsOfType<T>() where T : Object =>
-            GameObject.scene.Where(o => o && o.activeInHierarchy).SelectMany(o => o.components.OfType<T>()).ToArray();
+        /// <summary>The components of type <typeparamref name="T"/> on every live game object, inactive ones only if asked.</summary>
+        public static T[] FindObjectsOfType<T>(bool includeInactive = false) where T : Object =>
+            GameObject.scene.Where(o => o && (includeInactive || o.activeInHierarchy)).SelectMany(o => o.components.OfType<T>()).ToArray();
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
